@@ -1,0 +1,7 @@
+namespace Contract
+{
+    public interface ITextProvider
+    {
+        string GetText();
+    }
+}
